@@ -1,0 +1,8 @@
+namespace AC
+{
+	public enum EnableState
+	{
+		Enabled,
+		Disabled
+	}
+}
