@@ -55,11 +55,11 @@ namespace AC
            
            
 
-            bool disableFunding = false;
+            bool disable = false;
             
             if (enableStateObj == EnableState.Disabled)
             {
-                disableFunding = true;
+                disable = true;
             }
 
 
@@ -67,7 +67,7 @@ namespace AC
             {
 
               if (objectToAffect.GetComponent<NightVisionEffect>()) {
-                    objectToAffect.GetComponent<NightVisionEffect>().enabled = !disableFunding;
+                    objectToAffect.GetComponent<NightVisionEffect>().enabled = !disable;
 
                 }
 
@@ -79,10 +79,10 @@ namespace AC
 
                 NightVisionEffect[] listNonSkinnedComponents = objectToAffect.GetComponentsInChildren<NightVisionEffect>();
 
-                foreach (NightVisionEffect nonSkinComponent in listNonSkinnedComponents)
+                foreach (NightVisionEffect effect in listNonSkinnedComponents)
                 {
 
-                    nonSkinComponent.enabled = !disableFunding;
+                    effect.enabled = !disable;
                 }
 
                 
