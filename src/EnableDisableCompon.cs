@@ -77,9 +77,7 @@ namespace AC
             if (affectChildren && objectToAffect)
             {
 
-                NightVisionEffect[] listNonSkinnedComponents = objectToAffect.GetComponentsInChildren<NightVisionEffect>();
-
-                foreach (NightVisionEffect effect in listNonSkinnedComponents)
+                foreach (NightVisionEffect effect in objectToAffect.GetComponentsInChildren<NightVisionEffect>())
                 {
 
                     effect.enabled = !disable;
